@@ -568,6 +568,7 @@ namespace AnyConnect接続
             this.MaximizeCheckBox_1.Text = "ウィンドウを最大化表示する";
             this.toolTip.SetToolTip(this.MaximizeCheckBox_1, "アプリケーション起動後にウィンドウの最大化表示を試みます。\r\nこのオプションをONにした場合でも、全てのアプリケーションでの動作は保証されません。");
             this.MaximizeCheckBox_1.UseVisualStyleBackColor = true;
+            this.MaximizeCheckBox_1.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
             // 
             // MaximizeCheckBox_2
             // 
@@ -579,6 +580,7 @@ namespace AnyConnect接続
             this.MaximizeCheckBox_2.Text = "ウィンドウを最大化表示する";
             this.toolTip.SetToolTip(this.MaximizeCheckBox_2, "アプリケーション起動後にウィンドウの最大化表示を試みます。\r\nこのオプションをONにした場合でも、全てのアプリケーションでの動作は保証されません。");
             this.MaximizeCheckBox_2.UseVisualStyleBackColor = true;
+            this.MaximizeCheckBox_2.CheckedChanged += new System.EventHandler(this.CheckBox_CheckedChanged);
             // 
             // UserAddAppCheckBox_2
             // 
