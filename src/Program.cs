@@ -23,6 +23,8 @@ namespace AnyConnect接続
         public static void RestartApplication()
         {
             Application.Restart();
+            // 設定画面（モーダル）から呼ばれた場合も、元のプロセスを確実に終了する
+            Environment.Exit(0);
         }
     }
 }
