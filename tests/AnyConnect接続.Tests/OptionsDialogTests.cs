@@ -95,7 +95,7 @@ namespace AnyConnect接続.Tests
             Find<RadioButton>(setting, "LocalIpRadioButton").Checked = true;
             Find<TextBox>(setting, "LocalIpTextBox").Text = "１０.";
 
-            var seen = Answer(() => Find<Button>(setting, "saveButton").PerformClick(), Press(DialogResult.OK));
+            var seen = Save(setting, Press(DialogResult.OK));
 
             string message = Assert.Single(seen);
             Assert.StartsWith("エラー: ", message);
@@ -119,17 +119,17 @@ namespace AnyConnect接続.Tests
             Find<RadioButton>(setting, "HomeJudgeRadioButton_No").Checked = true;
             setting.SettingTabControl.SelectedIndex = 3;
             Find<TextBox>(setting, "LocalIpTextBox").Text = "10.0.0.1/8";
-            seen = Answer(() => Find<Button>(setting, "saveButton").PerformClick(), Press(DialogResult.OK));
+            seen = Save(setting, Press(DialogResult.OK));
             Assert.Contains("ローカルIPアドレスに設定されたIPアドレスが不正です。", Assert.Single(seen));
 
             Find<RadioButton>(setting, "IntraAccessRadioButton").Checked = true;
             Find<TextBox>(setting, "IntraAccessTextBox").Text = "http//intra";
-            seen = Answer(() => Find<Button>(setting, "saveButton").PerformClick(), Press(DialogResult.OK));
+            seen = Save(setting, Press(DialogResult.OK));
             Assert.Contains("イントラURLに指定されたURLは無効です。", Assert.Single(seen));
 
             Find<RadioButton>(setting, "ConnectCheckRadioButton_No").Checked = true;
             Find<TextBox>(setting, "ConnectWaitTextBox").Text = "181";
-            seen = Answer(() => Find<Button>(setting, "saveButton").PerformClick(), Press(DialogResult.OK));
+            seen = Save(setting, Press(DialogResult.OK));
             Assert.Contains("接続待機時間は1～180で設定してください。", Assert.Single(seen));
             setting.Close();
         }
@@ -152,7 +152,7 @@ namespace AnyConnect接続.Tests
             Find<TextBox>(setting, "IntraAccessIdTextBox").Text = "taro";
             Find<TextBox>(setting, "IntraAccessPwTextBox").Text = "secret";
 
-            var seen = Answer(() => Find<Button>(setting, "saveButton").PerformClick());
+            var seen = Save(setting);
 
             Assert.Empty(seen);
             Assert.False(setting.Visible);
@@ -214,7 +214,7 @@ namespace AnyConnect接続.Tests
             Find<TextBox>(setting, "EyeHiddenPwTextBox_1").Text = "himitsu";
             Find<TextBox>(setting, "EyeHiddenPwTextBox_2").Text = "himitsu";
             Find<TextBox>(setting, "ConnectWaitTextBox").Text = "30";
-            Assert.Empty(Answer(() => Find<Button>(setting, "saveButton").PerformClick()));
+            Assert.Empty(Save(setting));
             Assert.True(Settings.Default.EyeHiddenLocked);
 
             setting = Open(main);

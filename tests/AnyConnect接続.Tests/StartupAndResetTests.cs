@@ -20,7 +20,7 @@ namespace AnyConnect接続.Tests
             setting.SettingTabControl.SelectedIndex = 0;
             Find<CheckBox>(setting, "startupCheckbox").Checked = startup;
             Find<TextBox>(setting, "ConnectWaitTextBox").Text = "30";
-            return Answer(() => Find<Button>(setting, "saveButton").PerformClick());
+            return Save(setting);
         }
 
         [Fact]

@@ -84,6 +84,14 @@ namespace AnyConnect接続.Tests
         }
 
         /// <summary>
+        /// 保存ボタンを押し、開いたダイアログに順に応答する
+        /// </summary>
+        public static List<string> Save(Setting setting, params Action<Form>[] answers)
+        {
+            return Answer(() => Find<Button>(setting, "saveButton").PerformClick(), answers);
+        }
+
+        /// <summary>
         /// 処理を実行し、開いたダイアログに順に応答する（応答が無いダイアログは閉じる）
         /// </summary>
         /// <returns>開いたダイアログごとの「タイトル: メッセージ」</returns>
