@@ -31,6 +31,8 @@ namespace AnyConnect接続.Tests
             string app = MakeApp();
             setting.SettingTabControl.SelectedIndex = 1;
             Find<CheckBox>(setting, "UserAddAppCheckBox_2").Checked = true;
+            // 入力済のパスのフォルダから開く（Monoでは C:\ が無く、前回のフォルダに左右されないように）
+            Find<TextBox>(setting, "ExeFilePathTextBox_2").Text = Path.Combine(DataHome, "old.exe");
 
             var seen = Answer(() => Click(Find<PictureBox>(setting, "ExeFilePathPictureBox_2")), form =>
             {
