@@ -760,14 +760,14 @@ namespace AnyConnect接続
                     Program.RestartApplication();
                 }
                 // 指定したパスが無効・・・途中で別の人が削除などで改変したのが原因考えられる
-                catch (DirectoryNotFoundException)
+                catch (DirectoryNotFoundException ex)
                 {
-                    // 特にエラーメッセージなし
+                    MessageBox.Show("設定の初期化に失敗しました。\r\n" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 // ファイルの読み込み専用フラグを削除した後、ファイル削除時に～・・原因不明
-                catch (IOException)
+                catch (IOException ex)
                 {
-                    // 特にエラーメッセージなし
+                    MessageBox.Show("設定の初期化に失敗しました。\r\n" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 catch (Exception ex)
                 {
@@ -855,9 +855,8 @@ namespace AnyConnect接続
                         // JScript then reads as one path separator.
                         sw.WriteLine("ln = ws.SpecialFolders('Startup') + '\\\\' + '" + jsAplTitle + ".lnk';");
                         sw.WriteLine("sc = ws.CreateShortcut(ln);");
-                        // The target is built from WScript.Shell's CurrentDirectory, which cscript
-                        // inherits from this process. The shortcut therefore points at the right
-                        // file only while the working directory is the executable's folder.
+                        // The target is built from WScript.Shell's CurrentDirectory, which is the
+                        // executable's folder because cscript is started in that folder below.
                         sw.WriteLine("sc.TargetPath = ws.CurrentDirectory + '\\\\" + jsExeFile + "';");
                         // The shortcut passes -startup, which lets the main program tell a
                         // Startup-folder launch apart from a manual one.
@@ -875,16 +874,18 @@ namespace AnyConnect接続
                         // //e:jscript forces the JScript engine whatever the file extension is
                         // associated with. The path is quoted because it may contain spaces.
                         psInfo.Arguments = "//e:jscript \"" + outputJs + "\""; // jsファイルパスを指定
+                        psInfo.WorkingDirectory = Application.StartupPath; // 実行ファイルのフォルダで実行
 
                         //ウィンドウを表示しないようにする
                         psInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 
                         // プロセスの起動
-                        System.Diagnostics.Process p =
-                            System.Diagnostics.Process.Start(psInfo);
-
-                        // ジョブ終了するまで待つ
-                        p.WaitForExit(10000); // 10秒待っても終了しなければ抜ける
+                        using (System.Diagnostics.Process p =
+                            System.Diagnostics.Process.Start(psInfo))
+                        {
+                            // ジョブ終了するまで待つ
+                            p.WaitForExit(10000); // 10秒待っても終了しなければ抜ける
+                        }
 
                         // 作ったjsファイルを削除しておく
                         File.Delete(outputJs);
@@ -1701,8 +1702,8 @@ namespace AnyConnect接続
         /// <returns>入力不足などで確認できなかった場合true</returns>
         private bool CheckConnectCompany(ref bool atHomeFlg, ref string strMsg)
         {
-            // A true return means "not checked" because input was missing or no condition was
-            // chosen; false means a verdict was reached.
+            // A true return means "not checked" because input was missing, no condition was
+            // chosen or an error occurred; false means a verdict was reached.
             bool notCheckFlg = false;
 
             try
@@ -1798,9 +1799,9 @@ namespace AnyConnect接続
             }
             catch (Exception ex)
             {
-                // On an exception the flag keeps its last value, which starts as false, and the
-                // caller may then show a verdict based on unchanged flags.
+                // On an exception no verdict was reached, so the check is reported as not done.
                 main.OutLogFile("簡易的な会社への接続確認処理で予期しないエラーが発生しました。\r\n" + ex.ToString(), true);
+                notCheckFlg = true;
             }
 
             return notCheckFlg;

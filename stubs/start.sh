@@ -15,8 +15,6 @@ node "$here/web.js" "$port" "${STUB_INTRA_ID-user}" "${STUB_INTRA_PW-pass}" &
 web=$!
 trap 'kill $web' EXIT
 sed -i "s|key=\"GlobalIpCheckUrl\" value=\"[^\"]*\"|key=\"GlobalIpCheckUrl\" value=\"http://127.0.0.1:$port/ip\"|" "$out/AnyConnect接続.exe.config"
-# The startup shortcut's target is built from the working directory, so start from the exe's folder.
-cd "$out"
-mono AnyConnect接続.exe "$@"
+mono "$out/AnyConnect接続.exe" "$@"
 # A reset restarts the program in a new process: keep the web stand-in until that one ends too.
 while pgrep -f 'AnyConnect接続\.exe' >/dev/null; do sleep 1; done
