@@ -661,7 +661,7 @@ namespace AnyConnect接続
             this.SettingTabControl.SelectedIndex = 0;
             this.SettingTabControl.Size = new System.Drawing.Size(557, 521);
             this.SettingTabControl.TabIndex = 2;
-            this.SettingTabControl.SelectedIndexChanged += new System.EventHandler(this.ConnectedExplanationLabel_SelectedIndexChanged);
+            this.SettingTabControl.SelectedIndexChanged += new System.EventHandler(this.SettingTabControl_SelectedIndexChanged);
             // 
             // StartEndOption
             // 

@@ -1387,7 +1387,7 @@ namespace AnyConnect接続
         /// <remarks>動作確認タブを開いた場合、現在の設定による判定結果と現在の接続情報を表示する</remarks>
         /// <param name="sender">イベントの発生源</param>
         /// <param name="e">イベントデータを格納したオブジェクト</param>
-        public void ConnectedExplanationLabel_SelectedIndexChanged(object sender, EventArgs e)
+        public void SettingTabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
