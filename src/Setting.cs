@@ -128,7 +128,7 @@ namespace AnyConnect接続
             }
 
             // アプリケーション名取得
-            Assembly assm = System.Reflection.Assembly.GetExecutingAssembly();
+            Assembly assm = Assembly.GetExecutingAssembly();
             AssemblyTitleAttribute attr = Attribute.GetCustomAttribute(assm, typeof(AssemblyTitleAttribute)) as AssemblyTitleAttribute;
             aplTitle = attr.Title;
 
@@ -678,10 +678,9 @@ namespace AnyConnect接続
 
             try
             {
-                // The encoding used here is UTF-8, whatever the variable name says; the byte-count
-                // rule above depends on that.
-                System.Text.Encoding sjisEnc = System.Text.Encoding.GetEncoding("UTF-8");
-                bResult = (sjisEnc.GetByteCount(text) == text.Length); //全角を含む場合はfalse
+                // The byte-count rule above depends on the encoding being UTF-8.
+                Encoding utf8Enc = Encoding.GetEncoding("UTF-8");
+                bResult = (utf8Enc.GetByteCount(text) == text.Length); //全角を含む場合はfalse
             }
             catch (Exception e)
             {
