@@ -102,8 +102,7 @@ namespace AnyConnect接続
             IntraAccessCredentialCheckBox.Checked = Settings.Default.IntraAccessCredentialCheck;
             IntraAccessSamePwCheckBox.Checked = Settings.Default.IntraAccessSamePwCheck;
             IntraAccessIdTextBox.Text = Settings.Default.IntraAccessId;
-            string decIntraAccessPw = MainForm.GetDecrypt(Settings.Default.IntraAccessPw); // 保存値を複合
-            IntraAccessPwTextBox.Text = decIntraAccessPw;
+            IntraAccessPwTextBox.Text = MainForm.GetDecrypt(Settings.Default.IntraAccessPw); // 保存値を復号
 
             // 接続待機
             ConnectWaitTextBox.Text = Settings.Default.ConnectWait; // 接続待機時間
@@ -599,8 +598,7 @@ namespace AnyConnect接続
                     Settings.Default.EyeHiddenCheck = EyeHiddenCheckBox.Checked;
 
                     // パスワードを暗号化して保存
-                    string encEyeHiddenPw = MainForm.GetEncrypt(EyeHiddenPwTextBox_1.Text);
-                    Settings.Default.EyeHiddenPw = encEyeHiddenPw;
+                    Settings.Default.EyeHiddenPw = MainForm.GetEncrypt(EyeHiddenPwTextBox_1.Text);
 
                     // パスワード開示アイコンを表示しないように設定したら、
                     // プロファイルファイルを書き換えたら設定を戻せないように
@@ -643,8 +641,7 @@ namespace AnyConnect接続
                     Settings.Default.IntraAccessCredentialCheck = IntraAccessCredentialCheckBox.Checked;
                     Settings.Default.IntraAccessSamePwCheck = IntraAccessSamePwCheckBox.Checked;
                     Settings.Default.IntraAccessId = IntraAccessIdTextBox.Text;
-                    string encIntraAccessPw = MainForm.GetEncrypt(IntraAccessPwTextBox.Text); // 暗号化
-                    Settings.Default.IntraAccessPw = encIntraAccessPw;
+                    Settings.Default.IntraAccessPw = MainForm.GetEncrypt(IntraAccessPwTextBox.Text); // 暗号化
 
                     Settings.Default.ConnectWait = ConnectWaitTextBox.Text;
 
@@ -771,8 +768,7 @@ namespace AnyConnect接続
                 catch (Exception ex)
                 {
                     // ログを出力する
-                    string outLog = "設定初期化で予期しないエラーが発生しました。\r\n" + ex.ToString();
-                    main.OutLogFile(outLog, true);
+                    main.OutLogFile("設定初期化で予期しないエラーが発生しました。\r\n" + ex.ToString(), true);
                 }
             }
         }
@@ -901,8 +897,7 @@ namespace AnyConnect接続
                 }
                 catch (Exception ex)
                 {
-                    string outLog = "スタートアップ登録で予期しないエラーが発生しました。\r\n" + ex.ToString();
-                    main.OutLogFile(outLog, true);
+                    main.OutLogFile("スタートアップ登録で予期しないエラーが発生しました。\r\n" + ex.ToString(), true);
                     return;
                 }
             }
@@ -1636,7 +1631,7 @@ namespace AnyConnect接続
 
                     // 見出し以外の行は字下げする
                     string indentMsg = "";
-                    string line = "";
+                    string line;
                     StringReader reader = new StringReader(resultMsg);
                     while (reader.Peek() > -1)
                     {
@@ -1651,7 +1646,6 @@ namespace AnyConnect接続
                             // space, U+3000, to match the Japanese text.
                             indentMsg += "\u3000" + line + "\r\n";
                         }
-                        line = "";
                     }
                     reader.Close();
                     ResultTextBox.Text += indentMsg.TrimEnd('\r', '\n');
@@ -1899,7 +1893,7 @@ namespace AnyConnect接続
         private void ActivateTestButton_1_Click(object sender, EventArgs e)
         {
             // ユーザー追加アプリケーション起動テスト
-            bool resultTestStart = DoActivateTest(DisplayNameTextBox_1.Text, ExeFilePathTextBox_1.Text, MaximizeCheckBox_1.Checked, ArgumentTextBox_1.Text);
+            DoActivateTest(DisplayNameTextBox_1.Text, ExeFilePathTextBox_1.Text, MaximizeCheckBox_1.Checked, ArgumentTextBox_1.Text);
         }
 
         /// <summary>
@@ -1911,7 +1905,7 @@ namespace AnyConnect接続
         private void ActivateTestButton_2_Click(object sender, EventArgs e)
         {
             // ユーザー追加アプリケーション起動テスト
-            bool resultTestStart = DoActivateTest(DisplayNameTextBox_2.Text, ExeFilePathTextBox_2.Text, MaximizeCheckBox_2.Checked, ArgumentTextBox_2.Text);
+            DoActivateTest(DisplayNameTextBox_2.Text, ExeFilePathTextBox_2.Text, MaximizeCheckBox_2.Checked, ArgumentTextBox_2.Text);
         }
 
         /// <summary>
