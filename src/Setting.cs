@@ -755,11 +755,7 @@ namespace AnyConnect接続
                     //設定ファイルを削除した際にはプログラムを再起動
                     Program.RestartApplication();
                 }
-                // 指定したパスが無効・・・途中で別の人が削除などで改変したのが原因考えられる
-                catch (DirectoryNotFoundException ex)
-                {
-                    MessageBox.Show("設定の初期化に失敗しました。\r\n" + ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
+                // 指定したパスが無効（DirectoryNotFoundExceptionもIOException）・・・途中で別の人が削除などで改変したのが原因考えられる
                 // ファイルの読み込み専用フラグを削除した後、ファイル削除時に～・・原因不明
                 catch (IOException ex)
                 {
